@@ -1,0 +1,9 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class lap_script : MonoBehaviour
+{
+	public bool hasfinished;
+	public int positionfinished;
+}
