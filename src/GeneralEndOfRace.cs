@@ -17,11 +17,10 @@ public class GeneralEndOfRace : MonoBehaviour
 	// Update is called once per frame
 	public virtual void Update ()
 	{
-		bool b = true;
 		// Copied from the lap script every frame, so a null lapScript throws here on each Update.
 		hasFinished = lapScript.hasfinished;
 		positionFinished = lapScript.positionfinished;
-		if (hasFinished == b && !hasFadedGUIIn) {
+		if (hasFinished && !hasFadedGUIIn) {
 			if (positionFinished == 1) {
 			}
 			if (positionFinished == 2) {
